@@ -1,0 +1,4 @@
+// Stand-in for the Unity engine.
+namespace UnityEngine
+{
+}
